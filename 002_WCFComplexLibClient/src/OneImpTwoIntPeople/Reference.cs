@@ -15,6 +15,22 @@ namespace WCFComplexLibClient.OneImpTwoIntPeople {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class StudentClient : System.ServiceModel.ClientBase<WCFComplexLibClient.OneImpTwoIntPeople.IStudent>, WCFComplexLibClient.OneImpTwoIntPeople.IStudent {
+        
+        public StudentClient() {
+        }
+        
+        public string GetStudentName(int studentID) {
+            return base.Channel.GetStudentName(studentID);
+        }
+        
+        public System.Threading.Tasks.Task<string> GetStudentNameAsync(int studentID) {
+            return base.Channel.GetStudentNameAsync(studentID);
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TeacherClient : System.ServiceModel.ClientBase<WCFComplexLibClient.OneImpTwoIntPeople.ITeacher>, WCFComplexLibClient.OneImpTwoIntPeople.ITeacher {
         
         public TeacherClient() {
