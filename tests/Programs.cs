@@ -15,11 +15,11 @@ namespace WCFComplexLibTests
     /// </summary>
     static class Programs
     {
-        static string Exe(string folder, string name)
+        static string Exe(string name)
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, folder))) dir = dir.Parent;
-            return Path.Combine(dir.FullName, folder, "bin", "Debug", "net48", name + ".exe");
+            while (!Directory.Exists(Path.Combine(dir.FullName, name))) dir = dir.Parent;
+            return Path.Combine(dir.FullName, name, "bin", "Debug", "net48", name + ".exe");
         }
 
         public static Process Start(string file, params string[] args)
@@ -35,7 +35,7 @@ namespace WCFComplexLibTests
 
         public static string[] RunClient()
         {
-            using var client = Start("mono", Exe("002_WCFComplexLibClient", "WCFComplexLibClient"));
+            using var client = Start("mono", Exe("WCFComplexLibClient"));
             client.StandardInput.Close();
             var output = client.StandardOutput.ReadToEndAsync();
             if (!client.WaitForExit(60000)) client.Kill(true);
@@ -52,7 +52,7 @@ namespace WCFComplexLibTests
 
             public Host()
             {
-                process = Start("script", "-qfec", "mono " + Exe("003_WCFComplexLibHost", "WCFComplexLibHost"), "/dev/null");
+                process = Start("script", "-qfec", "mono " + Exe("WCFComplexLibHost"), "/dev/null");
                 process.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
                 process.BeginOutputReadLine();
                 SpinWait.SpinUntil(() => process.HasExited || Output.Split("服务开启").Length > 3, 60000);
