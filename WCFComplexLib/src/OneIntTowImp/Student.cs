@@ -4,7 +4,7 @@ using System.ServiceModel;
 namespace WCFComplexLib.OneIntTowImp
 {
     /// <summary>
-    /// The ID is appended after the fixed phrase; 5 yields the phrase ending in "5".
+    /// The ID is appended after the fixed phrase.
     /// </summary>
     public class Student:IPeople
     {
